@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using Dns.Properties;
 using Xunit;
@@ -11,26 +12,21 @@ namespace Dns.Tests
 		[Fact]
 		public void EveryImageLoadsInTheDefaultAndInAFallbackCulture()
 		{
-			PropertyInfo[] images = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic);
+			PropertyInfo[] images = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+				.Where(property => property.PropertyType == typeof(Bitmap)).ToArray();
+			Assert.Equal(26, images.Length);
 			CultureInfo before = Resources.Culture;
 			try
 			{
 				foreach (CultureInfo culture in new[] { null, CultureInfo.GetCultureInfo("fr-FR") })
 				{
 					Resources.Culture = culture;
-					int count = 0;
 					foreach (PropertyInfo image in images)
 					{
-						if (image.PropertyType != typeof(Bitmap))
-						{
-							continue;
-						}
 						Bitmap bitmap = (Bitmap)image.GetValue(null);
 						Assert.True(bitmap != null, image.Name);
 						Assert.True(bitmap.Width > 0, image.Name);
-						count++;
 					}
-					Assert.Equal(26, count);
 				}
 			}
 			finally
