@@ -21,11 +21,9 @@ namespace Dns.Properties
 		{
 			get
 			{
-				bool flag = object.ReferenceEquals(Resources.resourceMan, null);
-				if (flag)
+				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
-					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("Dns.Properties.Resources", typeof(Resources).Assembly);
-					Resources.resourceMan = resourceManager;
+					Resources.resourceMan = new global::System.Resources.ResourceManager("Dns.Properties.Resources", typeof(Resources).Assembly);
 				}
 				return Resources.resourceMan;
 			}
