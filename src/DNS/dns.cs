@@ -1,11 +1,3 @@
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Net;
-using System.Net.NetworkInformation;
-using System.Windows.Forms;
-
 namespace Dns.Properties
 {
 	[global::System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
